@@ -24,11 +24,10 @@ namespace Autodesk.AutoCAD.ApplicationServices
     {
         public Document MdiActiveDocument { get; private set; } = new Document();
 
-        public Document Open(string fileName, bool forReadOnly)
+        public void Open(string fileName, bool forReadOnly)
         {
             MdiActiveDocument = new Document();
             Console.WriteLine("Opened " + fileName + (forReadOnly ? " read-only." : " for editing."));
-            return MdiActiveDocument;
         }
     }
 
